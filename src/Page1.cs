@@ -886,10 +886,6 @@ namespace cse
                 FontSize = Device.GetNamedSize(NamedSize.Large, typeof(Label)),
                 HorizontalOptions = LayoutOptions.Center,
                 VerticalOptions = LayoutOptions.Center,
-                GestureRecognizers = {
-                      new TapGestureRecognizer{Command = new Command(()=>OnLabelMANAGEMENTClicked())}
-
-            }
             });
 
             mainLayout.Children.Last().MinimumHeightRequest = 25;

@@ -109,6 +109,13 @@ namespace cse.Tests
         }
 
         [Fact]
+        public void ShowingTheAppShowsTheInterstitial()
+        {
+            var tabs = Start();
+            Assert.Equal(new[] { "Interstitial ad shown" }, Output(() => ((IPageController)tabs).SendAppearing()));
+        }
+
+        [Fact]
         public void InformationTabShowsTheInformationText()
         {
             var text = ((Label)((Page2)Start().Children[1]).Content).Text;

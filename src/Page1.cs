@@ -14,7 +14,7 @@ namespace cse
 
         void OnLabelMANAGEMENTClicked()
         {
-            Device.OpenUri(new Uri(""));
+            if (Uri.TryCreate("", UriKind.Absolute, out Uri uri)) Device.OpenUri(uri);
 
         }
         /// <summary>
@@ -70,12 +70,12 @@ namespace cse
         }
         void OnLabelSociologyClicked()
         {
-            Device.OpenUri(new Uri(""));
+            if (Uri.TryCreate("", UriKind.Absolute, out Uri uri)) Device.OpenUri(uri);
 
         }
         void OnLabelCHN1Clicked()
         {
-            Device.OpenUri(new Uri(""));
+            if (Uri.TryCreate("", UriKind.Absolute, out Uri uri)) Device.OpenUri(uri);
 
         }
         /// <summary>

@@ -17,12 +17,12 @@ namespace cse
             this.Children.Add(tab1Page = new NavigationPage(new Page1())
 			{
                 Title = "CSE-Notes",
-				Icon = (FileImageSource)"icon_computer.png"
+				Icon = "icon_computer.png"
 			});
 			this.Children.Add(tab2Page = new Page2
             {
                 Title = "Information",
-				Icon = (FileImageSource)"icon_infor.png"
+				Icon = "icon_infor.png"
 			});
         }
 

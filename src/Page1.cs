@@ -7,7 +7,7 @@ namespace cse
     public partial class Page1 : ContentPage
     {
         //Label Configuration Started
-        Label labelLoading;
+        Label labelFeedback;
         //Interstital Ad Configuration
         IAdInterstitial adInterstitial;
         //ClickHandler Configuration
@@ -166,7 +166,7 @@ namespace cse
 
         }
         /// <summary>
-        /// Handler for labelLoading, the feedback label added at the bottom of the page.
+        /// Handler for labelFeedback, the feedback label added at the bottom of the page.
         /// </summary>
         void OnLabelClicked()
         {
@@ -240,7 +240,7 @@ namespace cse
 
             //VisualElement Configuration
 
-            labelLoading = new Label
+            labelFeedback = new Label
             {
                 Text = "✎ Click Here to Report Bugs and provide Suggestions..",
                 IsVisible = true,
@@ -250,12 +250,12 @@ namespace cse
             };
 
             // The tap goes through a Command to OnLabelClicked, which opens the feedback form.
-            labelLoading.GestureRecognizers.Add(new TapGestureRecognizer
+            labelFeedback.GestureRecognizers.Add(new TapGestureRecognizer
             {
                 Command = new Command(() => OnLabelClicked())
             });
             // Lets this label shrink to 10 units of height when the layout runs short of space.
-            labelLoading.MinimumHeightRequest = 10;
+            labelFeedback.MinimumHeightRequest = 10;
             // A StackLayout stacks vertically by default. Each year section adds a heading, then
             // subject blocks, then a banner and a black rule.
             StackLayout mainLayout = new StackLayout();
@@ -895,7 +895,7 @@ namespace cse
 
 
             // The feedback label goes last so it sits under every year section and banner.
-            mainLayout.Children.Add(labelLoading);
+            mainLayout.Children.Add(labelFeedback);
 
             // Wrapping mainLayout in a ScrollView lets the long list scroll. Assigning Content
             // here replaces the content that InitializeComponent set from the XAML, so mainLayout

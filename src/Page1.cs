@@ -29,7 +29,7 @@ namespace cse
         /// Opens the 4th-year CHN2.pdf. It is wired to the "CHN2" label in the 4th-year section,
         /// not to the 3rd-year "CHN".
         /// </summary>
-        void OnLabelCHNTEST3Clicked()
+        void OnLabelCHN3Clicked()
         {
             Device.OpenUri(new Uri("http://notes.example/RguhsNotes/4thYear/CHN2.pdf"));
 
@@ -829,7 +829,7 @@ namespace cse
             // after the label as in the other blocks.
             mainLayout.Children.Add(new BoxView { Color = Color.White, WidthRequest = 100, HeightRequest = 5 });
 
-            // This GetNote label opens the 4th-year CHN2.pdf via OnLabelCHNTEST3Clicked.
+            // This GetNote label opens the 4th-year CHN2.pdf via OnLabelCHN3Clicked.
             mainLayout.Children.Add(new Label
             {
                 Text = " GetNote  ☁",
@@ -837,7 +837,7 @@ namespace cse
                 HorizontalOptions = LayoutOptions.Center,
                 VerticalOptions = LayoutOptions.Center,
                 GestureRecognizers = {
-                      new TapGestureRecognizer{Command = new Command(()=>OnLabelCHNTEST3Clicked())
+                      new TapGestureRecognizer{Command = new Command(()=>OnLabelCHN3Clicked())
     }
                 }
             });
